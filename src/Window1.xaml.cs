@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.DragDrop;
-using Telerik.Windows.Controls.GridView;
 
 
 namespace WpfApplication5
